@@ -1,0 +1,12 @@
+namespace UniExtensions.Zlib
+{
+    public enum CompressionStrategy
+    {
+        /// <summary>
+        /// Named strategies tune how the compressor searches for matches.
+        /// </summary>
+        DEFAULT,
+        FILTERED,
+        HUFFMAN_ONLY
+    }
+}
