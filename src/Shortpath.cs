@@ -30,10 +30,11 @@ public static class ShortPath
                 return path;
             }
             open.Remove(current);
+            float currentCost = costSoFar[current];
 
             foreach (IAStarNode next in current.GetConnectedNodes())
             {
-                float cost = costSoFar[current] + current.CalculateMoveCost(next);
+                float cost = currentCost + current.CalculateMoveCost(next);
                 if (costSoFar.TryGetValue(next, out float known) && known <= cost)
                 {
                     continue;
